@@ -7,7 +7,7 @@ class Example : AndroidPickerEventListener {
 		onVideoLoad += (path, movie) => WriteLine("onVideoLoad " + path);
 		onContactSelect += (name, numbers, emails) => WriteLine($"onContactSelect {name} | {string.Join(", ", numbers)} | {string.Join(", ", emails)}");
 		onCancel += () => WriteLine("onCancel");
-		(typeof(AndroidPicker.BrowseGallery).GetMethod(args[0]) ?? typeof(AndroidPicker.BrowsePhonebook).GetMethod(args[0])).Invoke(null, null);
+		(args[0] == "BrowseContact" ? typeof(AndroidPicker.BrowsePhonebook) : typeof(AndroidPicker.BrowseGallery)).GetMethod(args[0]).Invoke(null, null);
 		new AndroidPickerEventListener().SendMessage(args[1], args[2]);
 	}
 }

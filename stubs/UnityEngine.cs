@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine, with only what the scripts call.
+// Stand-in for Unity's engine: what the scripts call.
 using System;
 using System.Collections;
 using System.IO;

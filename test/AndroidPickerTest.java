@@ -18,8 +18,7 @@ public class AndroidPickerTest {
 	public void cancel() {
 		Activity unity = Robolectric.setupActivity(Activity.class);
 		AndroidPicker.BrowseForVideo(unity);
-		AndroidPicker picker = Robolectric.buildActivity(AndroidPicker.class, shadowOf(unity).getNextStartedActivity()).setup().get();
-		picker.onActivityResult(0, 0, null);
+		Robolectric.buildActivity(AndroidPicker.class, shadowOf(unity).getNextStartedActivity()).setup().get().onActivityResult(0, 0, null);
 		assertEquals("AndroidPickerEventListener OnCancel ", UnityPlayer.sent);
 	}
 }
