@@ -73,17 +73,17 @@ public class AndroidPickerEventListener: MonoBehaviour{
 		IEnumerator LoadVideo(string s)
 	    {
 	
-	        WWW imageLoader = new WWW("file://" + s);
+	        WWW videoLoader = new WWW("file://" + s);
 	
-	        yield return imageLoader;
+	        yield return videoLoader;
 	
-	        if (string.IsNullOrEmpty(imageLoader.error))
+	        if (string.IsNullOrEmpty(videoLoader.error))
 	        {
-				if(onVideoLoad != null) onVideoLoad(s,imageLoader.movie);
+				if(onVideoLoad != null) onVideoLoad(s,videoLoader.movie);
 	        }
 	        else
 	        {
-				if(onError != null) onError(imageLoader.error);
+				if(onError != null) onError(videoLoader.error);
 	        }
 	
 	    }
